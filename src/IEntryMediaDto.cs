@@ -1,0 +1,9 @@
+namespace Prinerio.Storefront.Connector.Common.Catalog
+{
+    /// <summary>
+    /// Entry media dto.
+    /// </summary>
+    public interface IEntryMediaDto
+    {
+    }
+}

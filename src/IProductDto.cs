@@ -1,0 +1,9 @@
+namespace Prinerio.Storefront.Connector.Common.Catalog
+{
+    /// <summary>
+    /// Product dto.
+    /// </summary>
+    public interface IProductDto
+    {
+    }
+}
